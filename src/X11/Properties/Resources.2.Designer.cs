@@ -3,23 +3,10 @@ namespace X11.Properties
   /// <summary>
   ///<para>Base-64 encoded resources.</para>
   /// </summary>
-  public class Resources
+  public partial class Resources
   {
 #region Images
 
-    static byte[] _IMAGE_APPBUTTON_16;
-    static byte[] _IMAGE_ARROWDOWN_16_GTK2;
-    static byte[] _IMAGE_ARROWLEFT_16_GTK2;
-    static byte[] _IMAGE_ARROWRIGHT_16_GTK2;
-    static byte[] _IMAGE_ARROWUP_16_GTK2;
-    static byte[] _IMAGE_ARROWDOWN_16_WIN;
-    static byte[] _IMAGE_ARROWLEFT_16_WIN;
-    static byte[] _IMAGE_ARROWRIGHT_16_WIN;
-    static byte[] _IMAGE_ARROWUP_16_WIN;
-    static byte[] _IMAGE_ATTENTION_16;
-    static byte[] _IMAGE_ATTENTION_24;
-    static byte[] _IMAGE_ATTENTION_32;
-    
     #region IMAGE_APPBUTTON_16
     public static byte[] IMAGE_APPBUTTON_16
     {

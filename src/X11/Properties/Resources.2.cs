@@ -13,25 +13,8 @@ namespace X11.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
-    public class Resources {
-        /// <summary>
-        /// Cache for the 16-pixel icon. It stays null until IMAGE_INFO_16 is first read, then holds
-        /// whatever Decode returned, and no other member writes it.
-        /// </summary>
-        private static byte[] _IMAGE_INFO_16;
+    public partial class Resources {
         
-        /// <summary>
-        /// Cache for the 24-pixel icon, filled lazily by IMAGE_INFO_24 and written by no other
-        /// member.
-        /// </summary>
-        private static byte[] _IMAGE_INFO_24;
-        
-        /// <summary>
-        /// Cache for the 32-pixel icon, filled lazily by IMAGE_INFO_32 and written by no other
-        /// member.
-        /// </summary>
-        private static byte[] _IMAGE_INFO_32;
-
         /// <summary>
         ///   Looks up a localized resource of type System.Byte[].
         /// </summary>

@@ -1,12 +1,5 @@
 namespace X11.Properties {
-    public class Resources {
-        private static byte[] _IMAGE_NO_48;
-        
-        private static byte[] _IMAGE_OK_16;
-        
-        private static byte[] _IMAGE_OK_24;
-        
-        private static byte[] _IMAGE_OK_32;
+    public partial class Resources {
         
         public static byte[] IMAGE_NO_48 {
             get {

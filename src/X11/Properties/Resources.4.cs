@@ -13,24 +13,8 @@ namespace X11.Properties
 	/// Holds only static members, so creating an instance gains nothing. Callers read the
 	/// properties on the type itself, and every instance would see the same cached arrays anyway.
 	/// </summary>
-	public class Resources
+	public partial class Resources
 	{
-		/// <summary>
-		/// Cache for IMAGE_RIBBON_OPEN_32_GTK2; null means its text has not been decoded yet. Like
-		/// every underscore field here, only its own property getter writes it. Once filled, it
-		/// keeps the same array for as long as the type stays loaded.
-		/// </summary>
-		static byte[] _IMAGE_RIBBON_OPEN_32_GTK2;
-		/// <summary>
-		/// The remaining fields follow the same one-field-per-property pattern. Adding a picture
-		/// means adding a field here and a matching getter below that tests it, fills it and
-		/// returns it.
-		/// </summary>
-		static byte[] _IMAGE_RIBBON_OPTIONS_16_WIN;
-		static byte[] _IMAGE_RIBBON_OPTIONS_32_WIN;
-		static byte[] _IMAGE_RIBBON_OPTIONS_16_GTK2;
-		static byte[] _IMAGE_RIBBON_OPTIONS_32_GTK2;
-		static byte[] _IMAGE_RIBBON_PRINT_16_WIN;
 
 		/// <summary>
 		/// Read-only, with no setter. The cached array can therefore only be set through the null

@@ -1,11 +1,5 @@
 namespace X11.Properties {
-    public class Resources {
-        private static byte[] _IMAGE_RIBBON_SAVE_32_GTK2;
-        private static byte[] _IMAGE_RIBBON_SAVEAS_16_WIN;
-        private static byte[] _IMAGE_RIBBON_SAVEAS_32_WIN;
-        private static byte[] _IMAGE_RIBBON_SAVEAS_16_GTK2;
-        private static byte[] _IMAGE_RIBBON_SAVEAS_32_GTK2;
-        private static byte[] _IMAGE_QUESTION_16;
+    public partial class Resources {
 
         public static byte[] IMAGE_RIBBON_SAVE_32_GTK2 {
             get {

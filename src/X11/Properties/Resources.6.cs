@@ -20,8 +20,6 @@ namespace X11.Properties {
     // with the /str option, or rebuild your VS project.
     public partial class Resources {
         
-        private static byte[] _IMAGE_ZOOMIN_24_GTK2;
-        
         /// <summary>
         ///   Looks up a localized resource of type System.Byte[].
         /// </summary>
@@ -33,8 +31,6 @@ namespace X11.Properties {
                 return _IMAGE_ZOOMIN_24_GTK2;
             }
         }
-        
-        private static byte[] _IMAGE_ZOOMIN_32_GTK2;
         
         /// <summary>
         ///   Looks up a localized resource of type System.Byte[].
@@ -48,8 +44,6 @@ namespace X11.Properties {
             }
         }
         
-        private static byte[] _IMAGE_ZOOMIN_48_GTK2;
-        
         /// <summary>
         ///   Looks up a localized resource of type System.Byte[].
         /// </summary>
@@ -61,8 +55,6 @@ namespace X11.Properties {
                 return _IMAGE_ZOOMIN_48_GTK2;
             }
         }
-        
-        private static byte[] _IMAGE_ZOOMIN_16_WIN;
         
         /// <summary>
         ///   Looks up a localized resource of type System.Byte[].

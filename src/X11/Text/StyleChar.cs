@@ -1,4 +1,3 @@
-using X11.Graphic;
 
 namespace X11.Text {
     /// <summary>
