@@ -106,10 +106,17 @@ namespace System.Windows
         {
             _flags = flags;
             _validateValueCallback = validateValueCallback;
+            _defaultUpdateSourceTrigger = defaultUpdateSourceTrigger;
         }
         #endregion Constructor
 
         #region Properties
+        // The validate callback, handed on to the property at registration.
+        internal ValidateValueCallback ValidateValueCallback
+        {
+            get { return _validateValueCallback; }
+        }
+
         // Get or sets whether the property replaces or contributes to the global space within layout.
         //
         // Parameters:

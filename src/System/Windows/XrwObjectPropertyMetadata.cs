@@ -81,10 +81,10 @@ namespace System.Windows
         // Return Value:
         //   None.
         public XrwObjectPropertyMetadata(object defaultValue, FrameworkPropertyMetadataOptions flags, PropertyChangedCallback propertyChangedCallback, CoerceValueCallback coerceValueCallback, ValidateValueCallback validateValueCallback, XrwObjectGetValueCallback xrwObjectGetValueCallback, XrwObjectSetValueCallback xrwObjectSetValueCallback, bool isAnimationProhibited, System.Windows.Data.UpdateSourceTrigger defaultUpdateSourceTrigger)
-            : base(defaultValue, flags, propertyChangedCallback, coerceValueCallback, validateValueCallback, isAnimationProhibited)
+            : base(defaultValue, flags, propertyChangedCallback, coerceValueCallback, validateValueCallback, isAnimationProhibited, defaultUpdateSourceTrigger)
         {
-            // The animation flag is passed on to the base; the two value callbacks are stored
-            // here.
+            // The animation flag and the update trigger are passed on to the base; the two value
+            // callbacks are stored here.
             _xrwObjectGetValueCallback = xrwObjectGetValueCallback;
             _xrwObjectSetValueCallback = xrwObjectSetValueCallback;
         }

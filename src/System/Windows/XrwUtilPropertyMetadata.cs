@@ -13,6 +13,8 @@ namespace System.Windows
 
         protected PropertyMetadata() : base() { }
 
+        public PropertyMetadata(object defaultValue) : this(defaultValue, null, null) { }
+
         /// <summary>
         /// All three values are stored as given; no checks are made here.
         /// </summary>
