@@ -22,8 +22,8 @@ namespace System.Windows.Media
             GradientStopCollection defaultValue = new GradientStopCollection();
             // Zero sets no framework metadata options.
             FrameworkPropertyMetadataOptions flags = 0;
-            XrwObjectGetValue getValueCallback = new XrwObjectGetValue(GetGradientStops);
-            XrwObjectSetValue setValueCallback = new XrwObjectSetValue(SetGradientStops);
+            XrwObjectGetValueCallback getValueCallback = new XrwObjectGetValueCallback(GetGradientStops);
+            XrwObjectSetValueCallback setValueCallback = new XrwObjectSetValueCallback(SetGradientStops);
             XrwObjectPropertyMetadata xrwObjectPropertyMetadata = new XrwObjectPropertyMetadata(defaultValue, flags, getValueCallback, setValueCallback);
             // The name passed here must match the GradientStops property so that lookups by name
             // resolve to this property.
@@ -98,9 +98,9 @@ namespace System.Windows.Media
         /// </summary>
         private static void SetGradientStops(DependencyObject d, Object value)
         {
-            LinearGradientBrush gradientBrush = d as LinearGradientBrush;
+            GradientBrush gradientBrush = d as GradientBrush;
             if (gradientBrush == null)
-                throw new ArgumentException("The DependencyObject 'd' must be of type 'LinearGradientBrush'.");
+                throw new ArgumentException("The DependencyObject 'd' must be of type 'GradientBrush'.");
             if (value != null && ((GradientStopCollection)value == null))
                 throw new ArgumentException("The object 'value' must be of type 'System.Windows.Media.GradientStopCollection'.");
 

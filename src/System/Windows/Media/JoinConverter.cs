@@ -1,5 +1,6 @@
 using System;
 using X11;
+using X11lib = X11.X11lib;
 
 namespace System.Windows.Media
 {

@@ -32,8 +32,8 @@ namespace System.Windows.Media
 				(
 					new Point (0.5, 0.5),
 					FrameworkPropertyMetadataOptions.AffectsMeasure | FrameworkPropertyMetadataOptions.AffectsRender,
-					new XrwObjectGetValue (GetCenter),
-					new XrwObjectSetValue (SetCenter)
+					new XrwObjectGetValueCallback (GetCenter),
+					new XrwObjectSetValueCallback (SetCenter)
 				)
 			);
 
@@ -51,8 +51,8 @@ namespace System.Windows.Media
 				(
 					0.5,
 					FrameworkPropertyMetadataOptions.AffectsMeasure | FrameworkPropertyMetadataOptions.AffectsRender,
-					new XrwObjectGetValue (GetRadiusX),
-					new XrwObjectSetValue (SetRadiusX)
+					new XrwObjectGetValueCallback (GetRadiusX),
+					new XrwObjectSetValueCallback (SetRadiusX)
 				)
 			);
 
@@ -70,8 +70,8 @@ namespace System.Windows.Media
 				(
 					0.5,
 					FrameworkPropertyMetadataOptions.AffectsMeasure | FrameworkPropertyMetadataOptions.AffectsRender,
-					new XrwObjectGetValue (GetRadiusY),
-					new XrwObjectSetValue (SetRadiusY)
+					new XrwObjectGetValueCallback (GetRadiusY),
+					new XrwObjectSetValueCallback (SetRadiusY)
 				)
 			);
 
@@ -89,8 +89,8 @@ namespace System.Windows.Media
 				(
 					new Point (0.5, 0.5),
 					FrameworkPropertyMetadataOptions.AffectsMeasure | FrameworkPropertyMetadataOptions.AffectsRender,
-					new XrwObjectGetValue (GetGradientOrigin),
-					new XrwObjectSetValue (SetGradientOrigin)
+					new XrwObjectGetValueCallback (GetGradientOrigin),
+					new XrwObjectSetValueCallback (SetGradientOrigin)
 				)
 			);
 
