@@ -116,6 +116,7 @@ namespace System.Windows.Media
 							{
 								strTransform = strTransform.Substring(0, num4).Trim();
 							}
+							transform = new TransformGroup();
 						}
 						else
 						{

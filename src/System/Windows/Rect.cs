@@ -1,0 +1,26 @@
+namespace System.Windows
+{
+    /// <summary>
+    /// A rectangle given by its top-left corner and its size.
+    /// </summary>
+    public struct Rect
+    {
+        public Rect(double x, double y, double width, double height)
+        {
+            X = x;
+            Y = y;
+            Width = width;
+            Height = height;
+        }
+
+        public Rect(Point location, Size size)
+            : this(location.X, location.Y, size.Width, size.Height)
+        {
+        }
+
+        public double X { get; set; }
+        public double Y { get; set; }
+        public double Width { get; set; }
+        public double Height { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace System.Windows
+{
+    /// <summary>
+    /// A width and a height.
+    /// </summary>
+    public struct Size
+    {
+        public Size(double width, double height)
+        {
+            Width = width;
+            Height = height;
+        }
+
+        public double Width { get; set; }
+        public double Height { get; set; }
+    }
+}
