@@ -88,20 +88,34 @@ namespace X11.Tests
             Assert.Same(keyboard, args.Device);
 
             int calls = 0;
-            object received = null;
-            Action<object> handler = target => { calls++; received = target; };
+            object sender = null;
+            KeyboardEventArgs received = null;
+            Action<object, KeyboardEventArgs> handler = (s, e) => { calls++; sender = s; received = e; };
             Element element = new Element();
             args.InvokeHandler(handler, element);
+            Assert.Same(element, sender);
+            Assert.Same(args, received);
             args.InvokeHandler(handler, null);
             args.InvokeHandler(null, element);
-            new KeyboardEventArgs(keyboard, 8).InvokeHandler(handler, element);
+            KeyboardEventArgs keyboardArgs = new KeyboardEventArgs(keyboard, 8);
+            keyboardArgs.InvokeHandler(handler, element);
             Assert.Equal(2, calls);
-            Assert.Same(element, received);
+            Assert.Same(keyboardArgs, received);
 
             KeyGesture gesture = new KeyGesture(Key.F5, ModifierKeys.Control, "Ctrl+F5");
-            Assert.True(gesture.Matches(null, args));
-            Assert.False(gesture.Matches(null, new KeyEventArgs(keyboard, source, 7, Key.F6)));
-            Assert.False(gesture.Matches(null, new KeyboardEventArgs(keyboard, 7)));
+            Assert.False(gesture.Matches(null, args));
+            keyboard.Modifiers = ModifierKeys.Control;
+            try
+            {
+                Assert.True(gesture.Matches(null, args));
+                Assert.False(new KeyGesture(Key.F5).Matches(null, args));
+                Assert.False(gesture.Matches(null, new KeyEventArgs(keyboard, source, 7, Key.F6)));
+                Assert.False(gesture.Matches(null, new KeyboardEventArgs(keyboard, 7)));
+            }
+            finally
+            {
+                keyboard.Modifiers = ModifierKeys.None;
+            }
         }
     }
 }

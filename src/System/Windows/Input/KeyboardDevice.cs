@@ -25,6 +25,11 @@ namespace System.Windows.Input
         {
             get { return _target; }
         }
+
+        /// <summary>
+        /// The modifier keys held down, as the code that feeds key events sets them.
+        /// </summary>
+        public ModifierKeys Modifiers { get; set; }
     }
 
     /// <summary>

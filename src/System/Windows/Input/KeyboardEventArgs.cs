@@ -42,14 +42,14 @@ namespace System.Windows.Input
 
         #region Event Data
         /// <summary>
-        /// Invokes the generic handler with the generic target.
+        /// Invokes the generic handler with the generic target and these event args.
         /// </summary>
         protected override void InvokeEventHandler(Delegate genericHandler, object genericTarget)
         {
-            // The handler gets only the target, not these args. A null handler or target means
+            // The handler gets the target as sender and these args. A null handler or target means
             // nothing is called.
             if (genericTarget != null && genericHandler != null)
-                genericHandler.DynamicInvoke(new object[] { genericTarget });
+                genericHandler.DynamicInvoke(new object[] { genericTarget, this });
         }
         #endregion Event Data
 

@@ -66,15 +66,15 @@ namespace System.Windows.Input
 
         #region Event Data
         /// <summary>
-        /// Invokes the generic handler with the generic target.
+        /// Invokes the generic handler with the generic target and these event args.
         /// </summary>
         protected override void InvokeEventHandler(Delegate genericHandler, object genericTarget)
         {
-            // The handler is called with the target as its only argument; these event args are not
-            // passed. A null handler or target skips the call silently. DynamicInvoke wraps any
-            // exception the handler throws in a TargetInvocationException.
+            // The handler is called with the target as sender and these event args. A null handler
+            // or target skips the call silently. DynamicInvoke wraps any exception the handler
+            // throws in a TargetInvocationException.
             if (genericTarget != null && genericHandler != null)
-                genericHandler.DynamicInvoke(new object[] { genericTarget });
+                genericHandler.DynamicInvoke(new object[] { genericTarget, this });
         }
 
         /// <summary>
@@ -183,9 +183,8 @@ namespace System.Windows.Input
         /// </param>
         public override bool Matches(object targetElement, InputEventArgs inputEventArgs)
         {
-            // Only the key is compared. Modifiers and targetElement are ignored, so a gesture
-            // built with modifiers also matches the bare key. Anything that is not a KeyEventArgs
-            // never matches.
+            // The key and the keyboard's modifiers are compared; targetElement is ignored. Anything
+            // that is not a KeyEventArgs never matches.
             KeyEventArgs keyEventArgs = inputEventArgs as KeyEventArgs;
             if (keyEventArgs == null)
             {
@@ -193,7 +192,7 @@ namespace System.Windows.Input
             }
 
             // Compare the key
-            if (keyEventArgs.Key != _key)
+            if (keyEventArgs.Key != _key || keyEventArgs.KeyboardDevice.Modifiers != _modifiers)
             {
                 return false;
             }
