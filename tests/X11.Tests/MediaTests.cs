@@ -169,7 +169,7 @@ namespace X11.Tests
             Assert.Equal(PenLineCap.Flat, pen.StartLineCap);
             Assert.Equal(PenLineCap.Flat, pen.EndLineCap);
             Assert.Null(pen.DashArray);
-            Assert.Throws<NullReferenceException>(() => pen.ToString());
+            Assert.Equal("Thickness:1, LineJoin:Miter, DashCap:Square, Brush:{}", pen.ToString());
 
             RadialGradientBrush brush = new RadialGradientBrush();
             pen = new Pen(brush, 2.5);
@@ -213,8 +213,10 @@ namespace X11.Tests
 
             Assert.Throws<ArgumentOutOfRangeException>(() => numbers[3]);
             Assert.Throws<ArgumentOutOfRangeException>(() => numbers[-1] = 1);
-            Assert.Throws<ArgumentOutOfRangeException>(() => numbers.Insert(3, 1));
-            Assert.Throws<ArgumentOutOfRangeException>(() => numbers.RemoveAt(3));
+            Assert.Throws<ArgumentOutOfRangeException>(() => numbers.Insert(4, 1));
+            numbers.Insert(3, 7);
+            Assert.Equal(7, numbers[3]);
+            Assert.Throws<ArgumentOutOfRangeException>(() => numbers.RemoveAt(4));
             Assert.Throws<ArgumentException>(() => numbers.CopyTo(new double[4], 2));
         }
 
@@ -230,7 +232,9 @@ namespace X11.Tests
             Assert.True(points.Remove(new Point(0, 0)));
             Assert.Equal("System.Windows.Media.PointCollection:{Count:2 1,2 3,4}", points.ToString());
             Assert.Equal("System.Windows.Media.PointCollection:{Empty}", new PointCollection().ToString());
-            Assert.Throws<ArgumentOutOfRangeException>(() => points.Insert(2, new Point()));
+            Assert.Throws<ArgumentOutOfRangeException>(() => points.Insert(3, new Point()));
+            points.Insert(2, new Point(7, 8));
+            Assert.Equal(new Point(7, 8), list[2]);
 
             PointCollectionFriend friend = points.Friend();
             Assert.Same(list, friend.UnderlayingCollection);

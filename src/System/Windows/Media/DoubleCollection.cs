@@ -190,7 +190,7 @@ namespace System.Windows.Media
 
 		public void Insert(int index, double value)
 		{
-			if (index < 0 || index >= this._collection.Count)
+			if (index < 0 || index > this._collection.Count)
 			{
 				throw new ArgumentOutOfRangeException("index");
 			}

@@ -80,7 +80,7 @@ namespace System.Windows.Media
             // Throws for any object that is not a GradientBrush, so the callback cannot run for an
             // unrelated type.
             if (gradientBrush == null)
-                throw new ArgumentException("The DependencyObject 'd' must be of type 'LinearGradientBrush'.");
+                throw new ArgumentException("The DependencyObject 'd' must be of type 'GradientBrush'.");
 
 			if (gradientBrush.X11GradientBrushInfo != null)
             {

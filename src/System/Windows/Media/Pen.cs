@@ -200,7 +200,7 @@ namespace System.Windows.Media
 		#region ToString()
 		
 		/// <summary>
-		/// Only Thickness, LineJoin, DashCap and Brush are included; a null Brush throws here.
+		/// Only Thickness, LineJoin, DashCap and Brush are included; a null Brush prints as "{}".
 		/// </summary>
 		public override string ToString ()
 		{
@@ -208,7 +208,7 @@ namespace System.Windows.Media
 				"Thickness:" + this.Thickness.ToString() + ", " +
 				"LineJoin:" + this.LineJoin.ToString() + ", " +
 				"DashCap:" + this.DashCap.ToString() + ", " +
-				"Brush:{" + this.Brush.ToString() + "}";
+				"Brush:{" + this.Brush + "}";
 		}
 		
 		public string ToString (IFormatProvider provider)
@@ -221,7 +221,7 @@ namespace System.Windows.Media
 				this.Thickness.ToString(provider),
 				this.LineJoin.ToString(),
 				this.DashCap.ToString(),
-				"{" + this.Brush.ToString() + "}"
+				"{" + this.Brush + "}"
 			);
 		}
 		
@@ -236,7 +236,7 @@ namespace System.Windows.Media
 				this.Thickness.ToString(provider),
 				this.LineJoin.ToString(),
 				this.DashCap.ToString(),
-				"{" + this.Brush.ToString() + "}"
+				"{" + this.Brush + "}"
 			);
 		}
 		

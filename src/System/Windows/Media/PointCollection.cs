@@ -160,7 +160,7 @@ namespace System.Windows.Media
 
 		public void Insert(int index, Point value)
 		{
-			if (index < 0 || index >= this._collection.Count)
+			if (index < 0 || index > this._collection.Count)
 			{
 				throw new ArgumentOutOfRangeException("index");
 			}
