@@ -12,7 +12,7 @@ namespace X11.Properties
 	/// Internal, so only code in the same assembly reads these pictures; it has no instance state
 	/// and every member is static, so it is never constructed to be used.
 	/// </summary>
-	internal class X11Resources
+	internal partial class X11Resources
 	{
 
 		/// <summary>
