@@ -73,12 +73,12 @@ namespace System.Windows.Media
 			if (strTransform.StartsWith(typeof(MatrixTransform).FullName))
 			{
 				strTransform = strTransform.Replace(typeof(MatrixTransform).FullName + ":{", "").Trim();
-				int num = strTransform.LastIndexOf("}");
-				// num > 0 keeps the text unchanged when the '}' is the first character or is
+				int closingBrace = strTransform.LastIndexOf("}");
+				// closingBrace > 0 keeps the text unchanged when the '}' is the first character or is
 				// missing.
-				if (num > 0 && num <= strTransform.Length - 1)
+				if (closingBrace > 0 && closingBrace <= strTransform.Length - 1)
 				{
-					strTransform = strTransform.Substring(0, num).Trim();
+					strTransform = strTransform.Substring(0, closingBrace).Trim();
 				}
 				transform = new MatrixTransform();
 			}
@@ -87,10 +87,10 @@ namespace System.Windows.Media
 				if (strTransform.StartsWith(typeof(ScaleTransform).FullName))
 				{
 					strTransform = strTransform.Replace(typeof(ScaleTransform).FullName + ":{", "").Trim();
-					int num2 = strTransform.LastIndexOf("}");
-					if (num2 > 0 && num2 <= strTransform.Length - 1)
+					int closingBrace = strTransform.LastIndexOf("}");
+					if (closingBrace > 0 && closingBrace <= strTransform.Length - 1)
 					{
-						strTransform = strTransform.Substring(0, num2).Trim();
+						strTransform = strTransform.Substring(0, closingBrace).Trim();
 					}
 					transform = new ScaleTransform();
 				}
@@ -99,10 +99,10 @@ namespace System.Windows.Media
 					if (strTransform.StartsWith(typeof(TranslateTransform).FullName))
 					{
 						strTransform = strTransform.Replace(typeof(TranslateTransform).FullName + ":{", "").Trim();
-						int num3 = strTransform.LastIndexOf("}");
-						if (num3 > 0 && num3 <= strTransform.Length - 1)
+						int closingBrace = strTransform.LastIndexOf("}");
+						if (closingBrace > 0 && closingBrace <= strTransform.Length - 1)
 						{
-							strTransform = strTransform.Substring(0, num3).Trim();
+							strTransform = strTransform.Substring(0, closingBrace).Trim();
 						}
 						transform = new TranslateTransform();
 					}
@@ -111,10 +111,10 @@ namespace System.Windows.Media
 						if (strTransform.StartsWith(typeof(TransformGroup).FullName))
 						{
 							strTransform = strTransform.Replace(typeof(TransformGroup).FullName + ":{", "").Trim();
-							int num4 = strTransform.LastIndexOf("}");
-							if (num4 > 0 && num4 <= strTransform.Length - 1)
+							int closingBrace = strTransform.LastIndexOf("}");
+							if (closingBrace > 0 && closingBrace <= strTransform.Length - 1)
 							{
-								strTransform = strTransform.Substring(0, num4).Trim();
+								strTransform = strTransform.Substring(0, closingBrace).Trim();
 							}
 							transform = new TransformGroup();
 						}
@@ -141,17 +141,17 @@ namespace System.Windows.Media
 			strTransform = strTransform.Replace("OffsetX:", "°OffsetX:");
 			strTransform = strTransform.Replace("OffsetY:", "°OffsetY:");
 			// Fields missing from the text keep the default Matrix value.
-			Matrix identity = default(Matrix);
-			string[] array = strTransform.Split(new char[] { '°' });
-			for (int i = 0; i < array.Length; i++)
+			Matrix matrix = default(Matrix);
+			string[] fields = strTransform.Split(new char[] { '°' });
+			for (int i = 0; i < fields.Length; i++)
 			{
-				if (array[i].Contains("M11:"))
+				if (fields[i].Contains("M11:"))
 				{
-					array[i] = array[i].Replace("M11:", "").Trim();
-					double m = 0.0;
+					fields[i] = fields[i].Replace("M11:", "").Trim();
+					double m11 = 0.0;
 					// NumberStyles.Any with the invariant culture matches the invariant output of
 					// ToString, so the text reads back the same on any machine culture.
-					if (!double.TryParse(array[i], NumberStyles.Any, CultureInfo.InvariantCulture, out m))
+					if (!double.TryParse(fields[i], NumberStyles.Any, CultureInfo.InvariantCulture, out m11))
 					{
 						// A bad value does not stop parsing. The remaining fields are still read,
 						// and the method returns false at the end.
@@ -159,88 +159,88 @@ namespace System.Windows.Media
 					}
 					else
 					{
-						identity.M11 = m;
+						matrix.M11 = m11;
 					}
 				}
-				else if (array[i].Contains("M12:"))
+				else if (fields[i].Contains("M12:"))
 				{
-					array[i] = array[i].Replace("M12:", "").Trim();
-					double m2 = 0.0;
-					if (!double.TryParse(array[i], NumberStyles.Any, CultureInfo.InvariantCulture, out m2))
+					fields[i] = fields[i].Replace("M12:", "").Trim();
+					double m12 = 0.0;
+					if (!double.TryParse(fields[i], NumberStyles.Any, CultureInfo.InvariantCulture, out m12))
 					{
 						result = false;
 					}
 					else
 					{
-						identity.M12 = m2;
+						matrix.M12 = m12;
 					}
 				}
-				else if (array[i].Contains("M21:"))
+				else if (fields[i].Contains("M21:"))
 				{
-					array[i] = array[i].Replace("M21:", "").Trim();
-					double m3 = 0.0;
-					if (!double.TryParse(array[i], NumberStyles.Any, CultureInfo.InvariantCulture, out m3))
+					fields[i] = fields[i].Replace("M21:", "").Trim();
+					double m21 = 0.0;
+					if (!double.TryParse(fields[i], NumberStyles.Any, CultureInfo.InvariantCulture, out m21))
 					{
 						result = false;
 					}
 					else
 					{
-						identity.M21 = m3;
+						matrix.M21 = m21;
 					}
 				}
-				else if (array[i].Contains("M22:"))
+				else if (fields[i].Contains("M22:"))
 				{
-					array[i] = array[i].Replace("M22:", "").Trim();
-					double m4 = 0.0;
-					if (!double.TryParse(array[i], NumberStyles.Any, CultureInfo.InvariantCulture, out m4))
+					fields[i] = fields[i].Replace("M22:", "").Trim();
+					double m22 = 0.0;
+					if (!double.TryParse(fields[i], NumberStyles.Any, CultureInfo.InvariantCulture, out m22))
 					{
 						result = false;
 					}
 					else
 					{
-						identity.M22 = m4;
+						matrix.M22 = m22;
 					}
 				}
-				else if (array[i].Contains("OffsetX:"))
+				else if (fields[i].Contains("OffsetX:"))
 				{
-					array[i] = array[i].Replace("OffsetX:", "").Trim();
-					double num5 = 0.0;
-					if (!double.TryParse(array[i], NumberStyles.Any, CultureInfo.InvariantCulture, out num5))
+					fields[i] = fields[i].Replace("OffsetX:", "").Trim();
+					double offsetX = 0.0;
+					if (!double.TryParse(fields[i], NumberStyles.Any, CultureInfo.InvariantCulture, out offsetX))
 					{
 						result = false;
 					}
 					else
 					{
-						identity.OffsetX = num5;
+						matrix.OffsetX = offsetX;
 					}
 				}
-				else if (array[i].Contains("OffsetY:"))
+				else if (fields[i].Contains("OffsetY:"))
 				{
-					array[i] = array[i].Replace("OffsetY:", "").Trim();
+					fields[i] = fields[i].Replace("OffsetY:", "").Trim();
 					double offsetY = 0.0;
-					if (!double.TryParse(array[i], NumberStyles.Any, CultureInfo.InvariantCulture, out offsetY))
+					if (!double.TryParse(fields[i], NumberStyles.Any, CultureInfo.InvariantCulture, out offsetY))
 					{
 						result = false;
 					}
 					else
 					{
-						identity.OffsetY = offsetY;
+						matrix.OffsetY = offsetY;
 					}
 				}
 				else
 				{
 					// Empty pieces, such as the one before the first '°', are ignored. Any other
 					// text is logged and makes the result false.
-					if (!string.IsNullOrEmpty(array[i]))
+					if (!string.IsNullOrEmpty(fields[i]))
 					{
-						X11.SimpleLog.LogLine(TraceEventType.Warning, typeof(GeneralTransform).Name + "::TryParse () Unable to parse tag '" + array[i].ReplaceCurlyBrackets() + "'.", new object[0]);
+						X11.SimpleLog.LogLine(TraceEventType.Warning, typeof(GeneralTransform).Name + "::TryParse () Unable to parse tag '" + fields[i].ReplaceCurlyBrackets() + "'.", new object[0]);
 						result = false;
 					}
 				}
 			}
 			// The matrix is assigned even when result is false, so the fields that did parse are
 			// kept.
-			transform._matrix = identity;
+			transform._matrix = matrix;
 			return result;
 		}
 
