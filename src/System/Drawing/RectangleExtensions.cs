@@ -24,7 +24,7 @@ namespace System.Drawing
         }
 
         /// <summary>
-        /// Returns the bounding box of the points, with coordinates cast to short. A null or empty
+        /// Returns the bounding box of the points. A null or empty
         /// array gives (0,0,0,0). Width and Height are max minus min, so a single point has zero
         /// size. For example, (2,5) and (7,1) give X=2, Y=1, W=5, H=4.
         /// </summary>
@@ -39,38 +39,38 @@ namespace System.Drawing
                 // The first point sets the origin, with zero size, before any extending is done.
                 if (i == 0)
                 {
-                    rect.X = (short)points[i].X;
-                    rect.Y = (short)points[i].Y;
+                    rect.X = points[i].X;
+                    rect.Y = points[i].Y;
                 }
                 else
                 {
                     // When the box grows to the left, Width grows by the same amount so the right
                     // edge stays fixed.
-                    if ((short)points[i].X < rect.X)
+                    if (points[i].X < rect.X)
                     {
-                        int sub = rect.X - (short)points[i].X;
-                        rect.X = (short)points[i].X;
+                        int sub = rect.X - points[i].X;
+                        rect.X = points[i].X;
                         rect.Width += sub;
                     }
                     else
                     {
-                        if ((short)points[i].X > (rect.X + rect.Width))
+                        if (points[i].X > (rect.X + rect.Width))
                         {
-                            int addr = (short)points[i].X - (rect.X + rect.Width);
+                            int addr = points[i].X - (rect.X + rect.Width);
                             rect.Width += addr;
                         }
                     }
-                    if ((short)points[i].Y < rect.Y)
+                    if (points[i].Y < rect.Y)
                     {
-                        int sub = rect.Y - (short)points[i].Y;
-                        rect.Y = (short)points[i].Y;
+                        int sub = rect.Y - points[i].Y;
+                        rect.Y = points[i].Y;
                         rect.Height += sub;
                     }
                     else
                     {
-                        if ((short)points[i].Y > (rect.Y + rect.Height))
+                        if (points[i].Y > (rect.Y + rect.Height))
                         {
-                            int addo = (short)points[i].Y - (rect.Y + rect.Height);
+                            int addo = points[i].Y - (rect.Y + rect.Height);
                             rect.Height += addo;
                         }
                     }

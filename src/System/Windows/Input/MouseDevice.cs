@@ -136,8 +136,7 @@ namespace System.Windows.Input
         protected MouseButtonState GetButtonState(MouseButton mouseButton)
         {
             // Each call asks the system again; button states are not cached.
-            MouseButtonState mbReturn = GetButtonStateFromSystem(mouseButton);
-            return mbReturn;
+            return GetButtonStateFromSystem(mouseButton);
         }
         #endregion Protected Methods and Properties
 

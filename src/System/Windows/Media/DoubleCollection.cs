@@ -31,11 +31,9 @@ namespace System.Windows.Media
 			{
 				throw new ArgumentNullException("array");
 			}
-			int[] array2 = array;
-			for (int i = 0; i < array2.Length; i++)
+			for (int i = 0; i < array.Length; i++)
 			{
-				int num = array2[i];
-				this._collection.Add((double)num);
+				this._collection.Add(array[i]);
 			}
 		}
 
@@ -102,13 +100,13 @@ namespace System.Windows.Media
 			{
 				return doubleCollection;
 			}
-			string[] array = dashArray.Split(new char[] { ',' });
-			for (int i = 0; i < array.Length; i++)
+			string[] parts = dashArray.Split(new char[] { ',' });
+			for (int i = 0; i < parts.Length; i++)
 			{
 				double item = 0.0;
 				// NumberStyles.Float allows the spaces around each number that ", " separators
 				// leave behind.
-				if (double.TryParse(array[i], NumberStyles.Float, CultureInfo.InvariantCulture, out item))
+				if (double.TryParse(parts[i], NumberStyles.Float, CultureInfo.InvariantCulture, out item))
 				{
 					doubleCollection.Add(item);
 				}
@@ -162,8 +160,7 @@ namespace System.Windows.Media
 		/// </summary>
 		public int[] ToIntArray()
 		{
-			int num = this.Count;
-			int[] array = new int[num];
+			int[] array = new int[this.Count];
 			for (int i = 0; i < this.Count; i++)
 			{
 				array[i] = (int)(this._collection[i] + 0.5);

@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using System.Collections.Generic;
 using X11;
 
 namespace System.Windows.Media
@@ -20,8 +19,7 @@ namespace System.Windows.Media
             // This one collection is the default for every brush that has no value of its own, so
             // brushes without native state share it.
             GradientStopCollection defaultValue = new GradientStopCollection();
-            // Zero sets no framework metadata options.
-            FrameworkPropertyMetadataOptions flags = 0;
+            FrameworkPropertyMetadataOptions flags = FrameworkPropertyMetadataOptions.None;
             XrwObjectGetValueCallback getValueCallback = new XrwObjectGetValueCallback(GetGradientStops);
             XrwObjectSetValueCallback setValueCallback = new XrwObjectSetValueCallback(SetGradientStops);
             XrwObjectPropertyMetadata xrwObjectPropertyMetadata = new XrwObjectPropertyMetadata(defaultValue, flags, getValueCallback, setValueCallback);
@@ -84,8 +82,7 @@ namespace System.Windows.Media
 
 			if (gradientBrush.X11GradientBrushInfo != null)
             {
-				IList<GradientStop> _gradientStops = gradientBrush.X11GradientBrushInfo.GradientStops;
-                return (GradientStopCollection)_gradientStops;
+                return (GradientStopCollection)gradientBrush.X11GradientBrushInfo.GradientStops;
             }
 			// This read skips the get callback; going back through GetValue would call this method
 			// again without end.
